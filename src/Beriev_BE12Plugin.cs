@@ -2,6 +2,7 @@ using System.IO;
 using System.Reflection;
 
 using BepInEx;
+using BepInEx.Logging;
 
 using HarmonyLib;
 
@@ -9,8 +10,12 @@ using OtherLoader;
 
 namespace DalbeTia.Beriev_BE12
 {
+    [BepInPlugin("DalbeTia.Beriev_BE12", "Beriev_BE12", "1.0.0")]
     public partial class Beriev_BE12Plugin: BaseUnityPlugin
     {
+        private static readonly string BasePath;
+        internal static new ManualLogSource Logger;
+
         public Beriev_BE12Plugin()
         {
         }
