@@ -5,8 +5,6 @@ using System.Reflection;
 
 using BepInEx;
 
-using HarmonyLib;
-
 foreach (Type type in Assembly.GetExecutingAssembly().GetTypes().Where(t => t.IsDefined(typeof(BepInPlugin))))
 {
     type.GetMethod("Awake", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Activator.CreateInstance(type), null);
